@@ -41,8 +41,8 @@ namespace BradeLix
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
     partial void OnCreated();
-    partial void Onidissing(int value);
-    partial void Onidissed();
+    partial void Onidchanging(int value);
+    partial void Onidchanged();
     partial void Onfullnamechanging(string value);
     partial void Onfullnamechanged();
     partial void Ontechniquechanging(string value);
@@ -88,14 +88,14 @@ namespace BradeLix
 				// columns, null compared with null counts as equal.
 				if ((this._id != value))
 				{
-					this.Onidissing(value);
+					this.Onidchanging(value);
 					// The changing notice goes out before the field is written, so the change
 					// tracker can capture the original value first. If this moved after the write,
 					// the update would not be detected.
 					this.SendPropertyChanging();
 					this._id = value;
 					this.SendPropertyChanged("id");
-					this.Onidissed();
+					this.Onidchanged();
 				}
 			}
 		}

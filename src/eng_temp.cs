@@ -29,8 +29,8 @@ namespace BradeLix
     partial void OnLoaded();
     partial void OnValidate(System.Data.Linq.ChangeAction action);
     partial void OnCreated();
-    partial void Onidissing(int value);
-    partial void Onidissed();
+    partial void Onidchanging(int value);
+    partial void Onidchanged();
     partial void Ontest_idchanging(System.Nullable<int> value);
     partial void Ontest_idchanged();
     partial void Onusernamechanging(string value);
@@ -60,11 +60,11 @@ namespace BradeLix
 				// Equal assignments raise no events and mark nothing dirty.
 				if ((this._id != value))
 				{
-					this.Onidissing(value);
+					this.Onidchanging(value);
 					this.SendPropertyChanging();
 					this._id = value;
 					this.SendPropertyChanged("id");
-					this.Onidissed();
+					this.Onidchanged();
 				}
 			}
 		}
