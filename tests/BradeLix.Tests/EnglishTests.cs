@@ -2,7 +2,7 @@ using System.Linq;
 using BradeLix;
 using Xunit;
 
-// Jobs 6 to 11: the English database through EnglishModelDataContext.
+// The English database through EnglishModelDataContext.
 public class EnglishTests : DatabaseTest
 {
 	[Fact]

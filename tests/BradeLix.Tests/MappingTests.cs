@@ -33,7 +33,7 @@ public class MappingTests
 
 public class CreateDatabaseTests : DatabaseTest
 {
-	// Job 12: every table that either context maps exists and can be queried.
+	// CreateDatabase(): every table that either context maps exists and can be queried.
 	[Fact]
 	public void CreateDatabaseMakesEveryMappedTable()
 	{

@@ -2,7 +2,7 @@ using System.Linq;
 using BradeLix;
 using Xunit;
 
-// Jobs 1 to 5: the portal database through CoreModelDataContext.
+// The portal database through CoreModelDataContext.
 public class PortalTests : DatabaseTest
 {
 	[Fact]
